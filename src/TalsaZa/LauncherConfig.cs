@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Text.Json.Serialization;
 
 namespace TalsaZa
@@ -23,19 +24,19 @@ namespace TalsaZa
         public string ClientPath { get; set; }
 
         [JsonPropertyName("banned_processes")]
-        public System.Collections.Generic.List<string> BannedProcesses { get; set; }
+        public List<string> BannedProcesses { get; set; }
 
         [JsonPropertyName("banned_window_titles")]
-        public System.Collections.Generic.List<string> BannedWindowTitles { get; set; }
+        public List<string> BannedWindowTitles { get; set; }
 
         [JsonPropertyName("banned_exe_hashes")]
-        public System.Collections.Generic.List<string> BannedExeHashes { get; set; }
+        public List<string> BannedExeHashes { get; set; }
 
         [JsonPropertyName("allowed_client_hash")]
         public string AllowedClientHash { get; set; }
 
         [JsonPropertyName("required_client_files")]
-        public System.Collections.Generic.List<string> RequiredClientFiles { get; set; }
+        public List<string> RequiredClientFiles { get; set; }
 
         [JsonPropertyName("scan_interval_seconds")]
         public int ScanIntervalSeconds { get; set; }
